@@ -4,7 +4,6 @@ using App.Grpc.Protobuf.Common.v1.DTO;
 using App.Grpc.Protobuf.Common.v2.DTO;
 using App.Grpc.Protobuf.SuppliersPortal.v1.DTO;
 using Google.Protobuf;
-using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
 using Xunit;
 
